@@ -1,4 +1,3 @@
-using System;
 [System.Serializable]
 public class AdmobInterstitial : UnityEngine.MonoBehaviour
 {
@@ -15,7 +14,7 @@ public class AdmobInterstitial : UnityEngine.MonoBehaviour
         AdmobInterstitial.s_Controller = this;
         // Runs once per Awake and replaces the shared static plugin handle that Update polls.
         AdmobInterstitial.jo = new UnityEngine.AndroidJavaObject("com.example.googleplayplugin.playads");
-        AdmobInterstitial.jo.Call("playintads",Convert.ToString(AdmobInterstitial.InterUnit_Id));
+        AdmobInterstitial.jo.Call("playintads",AdmobInterstitial.InterUnit_Id);
     }
     
     public virtual void Update()
